@@ -1,0 +1,5 @@
+namespace Átemelő_monitorozás;
+
+public partial class about : Form
+{
+}
