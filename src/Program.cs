@@ -1,0 +1,15 @@
+namespace Átemelő_monitorozás;
+
+static class Program
+{
+	/// <summary>
+	/// The main entry point for the application.
+	/// </summary>
+	[STAThread]
+	static void Main()
+	{
+		Application.EnableVisualStyles();
+		Application.SetCompatibleTextRenderingDefault(false);
+		Application.Run(new main());
+	}
+}
