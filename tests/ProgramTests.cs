@@ -1,5 +1,7 @@
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Átemelő_monitorozás.Tests;
 
 public class ProgramTests
