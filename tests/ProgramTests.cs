@@ -1,5 +1,6 @@
 using Xunit;
 
+// Windows Forms under Mono crashes when windows are made on two test threads at once.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Átemelő_monitorozás.Tests;
